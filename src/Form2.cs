@@ -16,7 +16,7 @@ namespace Strata
 	{
 		private MicroFour.StrataFrame.Business.BusinessBindingSource businessBindingSource1;
 		private MicroFour.StrataFrame.Business.BusinessBindingSource businessBindingSource2;
-		private Strata.boFilho1 boFilho11;
+		private Strata.boFilho boFilho11;
 		private Strata.boPai1 boPai11;
 		private System.Windows.Forms.DataGridView dataGridView2;
 		private System.Windows.Forms.DataGridViewTextBoxColumn pAPKIDDataGridViewTextBoxColumn;
@@ -44,7 +44,7 @@ namespace Strata
 		{
 			this.components = new System.ComponentModel.Container();
 			this.businessBindingSource1 = new MicroFour.StrataFrame.Business.BusinessBindingSource(this.components);
-			this.boFilho11 = new Strata.boFilho1(this.components);
+			this.boFilho11 = new Strata.boFilho(this.components);
 			this.businessBindingSource2 = new MicroFour.StrataFrame.Business.BusinessBindingSource(this.components);
 			this.boPai11 = new Strata.boPai1(this.components);
 			this.maintenanceFormToolStrip1 = new MicroFour.StrataFrame.UI.Windows.Forms.MaintenanceFormToolStrip();

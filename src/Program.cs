@@ -76,8 +76,9 @@ namespace Strata
        /// <param name="e"></param>
        static void InitApplication(InitializingApplicationEventArgs e)
        {
-          // Registers Form3 as the form the framework opens as the main form.
-          e.Forms.Add(typeof(Form3));
+          // Registers Form1 as the form the framework opens as the main form; its buttons open
+          // Form2 and Form3.
+          e.Forms.Add(typeof(Form1));
           // The key type is set before the locale ID is read, so message lookups use
           // language-based keys.
           Localization.MessageKeyType = MessageKeyDataType.Language;

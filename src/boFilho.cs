@@ -6,9 +6,7 @@ namespace Strata
     using System.Data;
     using MicroFour.StrataFrame;
     using MicroFour.StrataFrame.Business;
-    using MicroFour.StrataFrame.ComponentModel.Windows.Forms;
     using MicroFour.StrataFrame.Data;
-    using MicroFour.StrataFrame.Data.Common;
     using MicroFour.StrataFrame.UI.Windows.Forms;
     
     [Serializable()]

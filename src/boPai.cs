@@ -8,7 +8,6 @@ using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame.Messaging;
-using MicroFour.StrataFrame.Configuration;
 using MicroFour.StrataFrame.UI.Windows.Forms;
 using System.Runtime.CompilerServices;
 

@@ -86,7 +86,7 @@ namespace Strata
                 {
                     "PA_PKID"
                 },
-                ParentBusinessObjectType = "Strata.boFilho1",
+                ParentBusinessObjectType = "Strata.boFilho",
                 ParentPrimaryKeyField = new[]
                 {
                     "ES_PA_PKID"
