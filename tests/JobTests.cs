@@ -21,6 +21,7 @@ namespace Strata.Tests
             Exception routed = null;
             string shown = null;
             StrataFrameApplication.UnhandledExceptionFoundEventHandler handler = e => { routed = e.Exception; e.Handled = true; };
+            Timer stop = new Timer { Interval = 10000 };
             EventHandler idle = null;
             idle = (sender, e) =>
             {
@@ -36,6 +37,8 @@ namespace Strata.Tests
                 };
                 main.Paint += paint;
                 main.Invalidate();
+                stop.Tick += (s, t) => main.Close();
+                stop.Start();
             };
             StrataFrameApplication.UnhandledExceptionFound += handler;
             Application.Idle += idle;
@@ -46,6 +49,7 @@ namespace Strata.Tests
             finally
             {
                 StrataFrameApplication.UnhandledExceptionFound -= handler;
+                stop.Dispose();
             }
 
             Assert.Equal("Form1: Brasil|Argentina", shown);
