@@ -173,7 +173,7 @@ namespace MicroFour.StrataFrame.Business
         /// foreign key values equal the parent's current row. The current row stays current when
         /// still shown, else the first row is.
         /// </summary>
-        internal void Refilter()
+        private void Refilter()
         {
             DataRow current = _Index >= 0 && _Index < _Rows.Count ? _Rows[_Index] : null;
             _Rows = Table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && MatchesParent(r)).ToList();

@@ -96,6 +96,22 @@ namespace Strata.Tests
         }
 
         [Fact]
+        public void ARowDeletedInAGridIsRemovedFromTheDatabaseBySave()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                DataGridView states = Ui.Find<DataGridView>(form, "dataGridView2");
+                ((BindingSource)states.DataSource).RemoveAt(1);
+                Assert.Equal("Sao Paulo", Ui.Values(states, "ES_DESCRICAO"));
+                Assert.Equal(new[] { "3" }, Athena.Rows("select count(*) from ESTADOS"));
+
+                Ui.Click(form, "Save");
+                Assert.Equal(new[] { "1", "3" }, Athena.Rows("select ES_PKID from ESTADOS"));
+            }
+        }
+
+        [Fact]
         public void ANewParentAndItsNewChildrenAreSavedTogetherUnderTheRealKey()
         {
             using (Form3 form = new Form3())
