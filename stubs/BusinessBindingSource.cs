@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MicroFour.StrataFrame.Business
@@ -186,9 +187,7 @@ namespace MicroFour.StrataFrame.Business
 
             public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
             {
-                List<PropertyDescriptor> fields = new List<PropertyDescriptor>();
-                foreach (PropertyDescriptor field in _Owner._BusinessObject.GetFieldDescriptors()) fields.Add(new LineField(_Owner, field));
-                return new PropertyDescriptorCollection(fields.ToArray());
+                return new PropertyDescriptorCollection(_Owner._BusinessObject.GetFieldDescriptors().Select(field => new LineField(_Owner, field)).ToArray());
             }
 
             public string GetListName(PropertyDescriptor[] listAccessors)

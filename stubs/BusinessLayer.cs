@@ -214,9 +214,9 @@ namespace MicroFour.StrataFrame.Business
             return Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
         }
 
-        internal PropertyDescriptorCollection GetFieldDescriptors()
+        internal IEnumerable<FieldPropertyDescriptor> GetFieldDescriptors()
         {
-            return new PropertyDescriptorCollection(PropertyDescriptors.Values.ToArray());
+            return PropertyDescriptors.Values;
         }
 
         #endregion
@@ -426,7 +426,8 @@ namespace MicroFour.StrataFrame.Business
 
         private void PrepareInsert(SqliteCommand command, DataRow row)
         {
-            List<string> columns = AllFieldsList.Where(c => IntegerKey == null || c != IntegerKey.ColumnName).ToList();
+            DataColumn key = IntegerKey;
+            List<string> columns = AllFieldsList.Where(c => key == null || c != key.ColumnName).ToList();
             command.CommandText = "insert into [" + TableName + "] ([" + string.Join("],[", columns) + "]) values (" +
                 string.Join(",", columns.Select((c, i) => AddParameter(command, "@v" + i, c, row[c]))) + ")";
         }
