@@ -41,6 +41,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 
         public void Add()
         {
+            foreach (DataGridView grid in Grids(this)) grid.EndEdit();
             PrimaryBusinessObject.Add();
         }
 
@@ -67,12 +68,14 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 
         public void Undo()
         {
+            foreach (DataGridView grid in Grids(this)) grid.EndEdit();
             foreach (BusinessLayer businessObject in BusinessObjects.OrderBy(Depth)) businessObject.Undo();
         }
 
         /// <summary>Deletes the current row of the primary business object once the user agrees.</summary>
         public void Delete()
         {
+            foreach (DataGridView grid in Grids(this)) grid.EndEdit();
             if (PrimaryBusinessObject.Count == 0) return;
             if (ShowMessage(AutoDeleteMessage, AutoDeleteTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {

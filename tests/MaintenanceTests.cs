@@ -96,6 +96,22 @@ namespace Strata.Tests
         }
 
         [Fact]
+        public void UndoWithACellStillOpenForEditingKeepsTheGridWhole()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                DataGridView countries = Ui.Find<DataGridView>(form, "dataGridView1");
+                countries.CurrentCell = countries[1, 0];
+                countries.BeginEdit(true);
+                countries.EditingControl.Text = "Brasilia";
+                Ui.Click(form, "Undo");
+
+                Assert.Equal("Brasil|Argentina", Ui.Values(countries, "PA_DESCRICAO"));
+            }
+        }
+
+        [Fact]
         public void ARowDeletedInAGridIsRemovedFromTheDatabaseBySave()
         {
             using (Form1 form = new Form1())
