@@ -58,6 +58,25 @@ namespace Strata.Tests
             }
         }
 
+        [Fact]
+        public void ANewCountryAfterADeleteTakesANewKeyAndNoneOfTheDeletedOnesStates()
+        {
+            using (AnsweringForm1 form = new AnsweringForm1())
+            {
+                form.Show();
+                DataGridView countries = Ui.Find<DataGridView>(form, "dataGridView1");
+                Ui.Select(countries, 1);
+                form.Answers.Enqueue(DialogResult.Yes);
+                Ui.Click(form, "Delete");
+                Ui.Click(form, "New");
+                Ui.Type(countries, 1, "PA_DESCRICAO", "Chile");
+                Ui.Click(form, "Save");
+
+                Assert.Equal(new[] { "1|Brasil", "3|Chile" }, Athena.Rows("select PA_PKID, PA_DESCRICAO from PAIS"));
+                Assert.Equal("", Ui.Values(Ui.Find<DataGridView>(form, "dataGridView2"), "ES_DESCRICAO"));
+            }
+        }
+
         [Theory]
         [InlineData(DialogResult.Yes, "Brasilia", true)]
         [InlineData(DialogResult.No, "Brasil", true)]
