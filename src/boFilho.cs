@@ -527,7 +527,7 @@ namespace Strata
         private class Field_ES_VERSAO_Descriptor : FieldPropertyDescriptor
         {
             
-            private System.Type _PropertyType = typeof(int);
+            private System.Type _PropertyType = typeof(Nullable<int>);
             
             public Field_ES_VERSAO_Descriptor() : 
                     base("ES_VERSAO")

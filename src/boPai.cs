@@ -522,10 +522,10 @@ namespace Strata
 			private class Field_PA_VERSAO_Descriptor : FieldPropertyDescriptor
 				{
 				/// <summary>
-				/// Reports Int32 while the property is Nullable&lt;Int32&gt;, so GetValue can
+				/// Reports Nullable&lt;Int32&gt;, the property's type, so GetValue can
 				/// return null for a row holding DBNull.
 				/// </summary>
-				private System.Type _PropertyType = typeof(System.Int32);
+				private System.Type _PropertyType = typeof(System.Nullable<Int32>);
 				
 				public Field_PA_VERSAO_Descriptor() : base("PA_VERSAO")
 				{

@@ -530,7 +530,7 @@ namespace Strata
 		
 		private class Field_PA_VERSAO_Descriptor : FieldPropertyDescriptor
 		{
-			private Type _PropertyType = typeof(System.Int32);
+			private Type _PropertyType = typeof(System.Int32?);
 			
 			public Field_PA_VERSAO_Descriptor() : base("PA_VERSAO")
 			{

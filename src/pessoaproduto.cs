@@ -637,15 +637,15 @@ namespace Strata
 
         private class Field_GPP_VERSAO_Descriptor : FieldPropertyDescriptor
         {
-            private Type _PropertyType = typeof(int);
+            private Type _PropertyType = typeof(System.Nullable<int>);
             public Field_GPP_VERSAO_Descriptor() : 
                 base("GPP_VERSAO")
             {}
             
             public override object GetValue(object component)
             {
-                // A null int? boxes to a null reference, so binding code can receive null here
-                // even though PropertyType reports int.
+                // A null int? boxes to a null reference, so binding code can receive null here,
+                // as PropertyType reports int?.
                 return ((pessoaproduto)(component)).GPP_VERSAO;
             }
 
